@@ -1,0 +1,12 @@
+using System;
+
+namespace FendeVel.Interfaces.Communications
+{
+    /// <summary>
+    /// Event data raised when a device reports a new status code.
+    /// </summary>
+    public class StatusChangedArgs : EventArgs
+    {
+		public StatusCodes Status { get; set; }
+	}
+}
