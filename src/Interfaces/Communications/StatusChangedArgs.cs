@@ -1,4 +1,5 @@
 using System;
+using FendeVel.Communication;
 
 namespace FendeVel.Interfaces.Communications
 {
